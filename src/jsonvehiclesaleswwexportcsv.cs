@@ -2387,7 +2387,7 @@ namespace GeneXus.Programs
 		public Cursor[] getCursors( )
 		{
 			return new Cursor[] {
-				new ForEachCursor("P00AG2", "scmdbuf", new string[] {
+				new ForEachCursor("scmdbuf", new string[] {
 					"lV252Jsonvehiclesaleswwds_3_tbcountry1" , "lV253Jsonvehiclesaleswwds_4_ccsgrupoid1" , "AV254Jsonvehiclesaleswwds_5_vsvtasucursalid1" , "lV255Jsonvehiclesaleswwds_6_vsvtasucursal1" ,
 					"lV256Jsonvehiclesaleswwds_7_vsrecordid1" , "AV257Jsonvehiclesaleswwds_8_vsvtaempresaid1" , "AV258Jsonvehiclesaleswwds_9_vsvtavendedorid1" , "lV259Jsonvehiclesaleswwds_10_vsvtamarcaid1" ,
 					"lV260Jsonvehiclesaleswwds_11_vsvtavin1" , "AV261Jsonvehiclesaleswwds_12_vsvtaclienterut1" , "lV262Jsonvehiclesaleswwds_13_vsvtaclienterazonsocial1" , "AV263Jsonvehiclesaleswwds_14_vsvtahomologado1" ,

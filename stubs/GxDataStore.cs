@@ -22,21 +22,19 @@ namespace GeneXus.Data.NTier
 
 	public class Cursor
 	{
-		public Cursor( string name , string sql , string[] parameterNames )
+		public Cursor( string sql , string[] parameterNames )
 		{
-			Name = name;
 			Sql = sql;
 			ParameterNames = parameterNames;
 		}
 
-		public string Name { get; private set; }
 		public string Sql { get; private set; }
 		public string[] ParameterNames { get; private set; }
 	}
 
 	public class ForEachCursor : Cursor
 	{
-		public ForEachCursor( string name , string sql , string[] parameterNames ) : base( name, sql, parameterNames)
+		public ForEachCursor( string sql , string[] parameterNames ) : base( sql, parameterNames)
 		{
 		}
 	}

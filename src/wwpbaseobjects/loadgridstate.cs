@@ -76,7 +76,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
       public Cursor[] getCursors( )
       {
          return new Cursor[] {
-             new ForEachCursor("P00AB2", "SELECT WWPUserCustomizationsValue FROM WWPUserCustomizations WHERE WWPUserCustomizationsKey = :AV8GridStateKey", new string[] {"AV8GridStateKey"})
+             new ForEachCursor("SELECT WWPUserCustomizationsValue FROM WWPUserCustomizations WHERE WWPUserCustomizationsKey = :AV8GridStateKey", new string[] {"AV8GridStateKey"})
          };
       }
 

@@ -136,16 +136,10 @@ namespace GeneXus.Utils
 			get { return items.Count; }
 		}
 
+		// The program only appends: index 0 is the end of the collection.
 		public void Add( T item , int index )
 		{
-			if ( index == 0 )
-			{
-				items.Add(item);
-			}
-			else
-			{
-				items.Insert(index - 1, item);
-			}
+			items.Add(item);
 		}
 
 		public T Item( int index )

@@ -56,10 +56,13 @@ namespace JsonVehicleSales.Tests
 			Db.Store("JsonVehicleSalesWWColumnsSelector", "<WWPColumnsSelector><Columns>"
 				+ "<Column><ColumnName>VSvtaVin</ColumnName><IsVisible>false</IsVisible><Order>9</Order></Column>"
 				+ "<Column><ColumnName>tbCountry</ColumnName><IsVisible>true</IsVisible><Order>4</Order></Column>"
+				+ "<Column><ColumnName>VSvtaEmpresa</ColumnName><IsVisible>false</IsVisible><Order>20</Order></Column>"
 				+ "</Columns></WWPColumnsSelector>");
 
-			Assert.StartsWith("Record ID;Empresa;Sucursal Comuna;", Run().Body);
-			Assert.StartsWith("Sistema;Sucursal ID;Pais;Sucursal;Record ID;Empresa ID;Vendedor ID;Marca ID;Cliente RUT;", Run(columnsSelector: null).Body);
+			Assert.StartsWith("Record ID" + Environment.NewLine, Run().Body);
+			string body = Run(columnsSelector: null).Body;
+			Assert.StartsWith("Sistema;Sucursal ID;Pais;Sucursal;Record ID;Empresa ID;Vendedor ID;Marca ID;Cliente RUT;", body);
+			Assert.Contains(";Carga Hora;Sucursal Comuna;", body);
 		}
 
 		[Theory]
@@ -145,7 +148,7 @@ namespace JsonVehicleSales.Tests
 		{
 			TestRequest response = Run(ajax: true);
 
-			Assert.StartsWith("Record ID;", response.Body);
+			Assert.StartsWith("Record ID" + Environment.NewLine, response.Body);
 			Assert.False(response.Headers.ContainsKey("Content-Disposition"));
 			Assert.NotEqual("text/csv", response.Headers["Content-Type"]);
 		}

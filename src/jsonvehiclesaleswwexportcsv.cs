@@ -36,7 +36,6 @@ namespace GeneXus.Programs
 		{
 			initialize();
 			executePrivate();
-			cleanup();
 		}
 
 		protected void executePrivate( )
@@ -76,6 +75,7 @@ namespace GeneXus.Programs
 				this.cleanup();
 				return;
 			}
+			this.cleanup();
 		}
 
 		protected void S111( )

@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
          AV248GXV1 = 1;
          while ( AV248GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV248GXV1));
+            AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV248GXV1);
             if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
             {
                // Every visible title is preceded by a semicolon, which gives a leading separator
@@ -362,7 +362,7 @@ namespace GeneXus.Programs {
                // field behind.
                AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
             }
-            AV248GXV1 = (int)(AV248GXV1+1);
+            AV248GXV1 = AV248GXV1+1;
          }
          // An empty line means no column was visible. In that case no header line is written at
          // all.

@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
          {
             // The same AV42GridStateDynamicFilter variable is reused for every slot. After this
             // routine it holds the last filter read, not the first.
-            AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(1));
+            AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(1);
             AV31DynamicFiltersSelector1 = AV42GridStateDynamicFilter.gxTpr_Selected;
             // Selector codes are compared exactly with StrCmp, so they must match the codes the
             // grid saved, letter for letter. A selector that matches no branch assigns nothing for
@@ -162,7 +162,7 @@ namespace GeneXus.Programs {
                // it never overwrites the first filter's values. Its branches mirror those of slot
                // 1 one for one, and a selector code added to one slot must be added to the others
                // to behave the same.
-               AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(2));
+               AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(2);
                AV35DynamicFiltersSelector2 = AV42GridStateDynamicFilter.gxTpr_Selected;
                if ( StringUtil.StrCmp(AV35DynamicFiltersSelector2, "TBCOUNTRY") == 0 )
                {
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
                   AV38DynamicFiltersEnabled3 = true;
                   // Fields for the third slot end in 3 and are independent of slots 1 and 2. Only
                   // this slot's operator is overwritten here.
-                  AV42GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV44GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV42GridStateDynamicFilter = AV44GridState.gxTpr_Dynamicfilters.Item(3);
                   AV39DynamicFiltersSelector3 = AV42GridStateDynamicFilter.gxTpr_Selected;
                   if ( StringUtil.StrCmp(AV39DynamicFiltersSelector3, "TBCOUNTRY") == 0 )
                   {

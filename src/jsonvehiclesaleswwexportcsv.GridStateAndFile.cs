@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
          AV372GXV3 = 1;
          while ( AV372GXV3 <= AV44GridState.gxTpr_Filtervalues.Count )
          {
-            AV45GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV44GridState.gxTpr_Filtervalues.Item(AV372GXV3));
+            AV45GridStateFilterValue = AV44GridState.gxTpr_Filtervalues.Item(AV372GXV3);
             // A filter name that matches none of these branches is ignored. Names are compared
             // exactly, so a name that differs in case does not match.
             if ( StringUtil.StrCmp(AV45GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
             {
                AV171TFVSvtaCargaHora_Sel = AV45GridStateFilterValue.gxTpr_Value;
             }
-            AV372GXV3 = (int)(AV372GXV3+1);
+            AV372GXV3 = AV372GXV3+1;
          }
          /* Execute user subroutine: 'LOADCOLUMNSSELECTOR' */
          S131 ();

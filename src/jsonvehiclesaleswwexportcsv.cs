@@ -83,7 +83,7 @@ namespace GeneXus.Programs
 			/* 'OPENDOCUMENT' Routine */
 			returnInSub = false;
 			AV14Random = (int)(NumberUtil.Random( )*10000);
-			AV12Filename = "JsonVehicleSalesWWExportCSV-" + StringUtil.LTrimStr( (decimal)(AV14Random), 8, 0) + ".csv";
+			AV12Filename = "JsonVehicleSalesWWExportCSV-" + StringUtil.LTrimStr( AV14Random, 8, 0) + ".csv";
 			AV11TextFile.Source = AV12Filename;
 			AV11TextFile.Create();
 			/* Execute user subroutine: 'VERIFYERRORFILE' */
@@ -443,7 +443,7 @@ namespace GeneXus.Programs
 				AV371GXV2 = 1;
 				while ( AV371GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 				{
-					AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV371GXV2));
+					AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV371GXV2);
 					if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 					{
 						if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaCargaHora") == 0 )
@@ -476,7 +476,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaHomologado") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n1168VSvtaHomologado ? "" : StringUtil.LTrimStr( (decimal)(A1168VSvtaHomologado), 4, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n1168VSvtaHomologado ? "" : StringUtil.LTrimStr( A1168VSvtaHomologado, 4, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteRazonSocial") == 0 )
 						{
@@ -484,7 +484,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteRut") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n127VSvtaClienteRut ? "" : StringUtil.LTrimStr( (decimal)(A127VSvtaClienteRut), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n127VSvtaClienteRut ? "" : StringUtil.LTrimStr( A127VSvtaClienteRut, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaVin") == 0 )
 						{
@@ -496,11 +496,11 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaVendedorId") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n103VSvtaVendedorId ? "" : StringUtil.LTrimStr( (decimal)(A103VSvtaVendedorId), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n103VSvtaVendedorId ? "" : StringUtil.LTrimStr( A103VSvtaVendedorId, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaEmpresaId") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n99VSvtaEmpresaId ? "" : StringUtil.LTrimStr( (decimal)(A99VSvtaEmpresaId), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n99VSvtaEmpresaId ? "" : StringUtil.LTrimStr( A99VSvtaEmpresaId, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSRecordId") == 0 )
 						{
@@ -512,7 +512,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaSucursalId") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( (decimal)(A9VSvtaSucursalId), 18, 0);
+							AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.LTrimStr( A9VSvtaSucursalId, 18, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSGrupoID") == 0 )
 						{
@@ -568,23 +568,23 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaBonos") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n114VSvtaBonos ? "" : StringUtil.LTrimStr( (decimal)(A114VSvtaBonos), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n114VSvtaBonos ? "" : StringUtil.LTrimStr( A114VSvtaBonos, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaPrecioVenta") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n115VSvtaPrecioVenta ? "" : StringUtil.LTrimStr( (decimal)(A115VSvtaPrecioVenta), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n115VSvtaPrecioVenta ? "" : StringUtil.LTrimStr( A115VSvtaPrecioVenta, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaGastos") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n116VSvtaGastos ? "" : StringUtil.LTrimStr( (decimal)(A116VSvtaGastos), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n116VSvtaGastos ? "" : StringUtil.LTrimStr( A116VSvtaGastos, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaVentaCreditoSw") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n119VSvtaVentaCreditoSw ? "" : StringUtil.LTrimStr( (decimal)(A119VSvtaVentaCreditoSw), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n119VSvtaVentaCreditoSw ? "" : StringUtil.LTrimStr( A119VSvtaVentaCreditoSw, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaSeguroSw") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n120VSvtaSeguroSw ? "" : StringUtil.LTrimStr( (decimal)(A120VSvtaSeguroSw), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n120VSvtaSeguroSw ? "" : StringUtil.LTrimStr( A120VSvtaSeguroSw, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaPartePagoMarca") == 0 )
 						{
@@ -596,7 +596,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaPartePagoAgno") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n123VSvtaPartePagoAgno ? "" : StringUtil.LTrimStr( (decimal)(A123VSvtaPartePagoAgno), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n123VSvtaPartePagoAgno ? "" : StringUtil.LTrimStr( A123VSvtaPartePagoAgno, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaPartePagoPatente") == 0 )
 						{
@@ -604,7 +604,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaPartePagoValorToma") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n125VSvtaPartePagoValorToma ? "" : StringUtil.LTrimStr( (decimal)(A125VSvtaPartePagoValorToma), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n125VSvtaPartePagoValorToma ? "" : StringUtil.LTrimStr( A125VSvtaPartePagoValorToma, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaCodigoUnidad") == 0 )
 						{
@@ -644,7 +644,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteComunaId") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n138VSvtaClienteComunaId ? "" : StringUtil.LTrimStr( (decimal)(A138VSvtaClienteComunaId), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n138VSvtaClienteComunaId ? "" : StringUtil.LTrimStr( A138VSvtaClienteComunaId, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteComuna") == 0 )
 						{
@@ -652,7 +652,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteCiudadId") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n140VSvtaClienteCiudadId ? "" : StringUtil.LTrimStr( (decimal)(A140VSvtaClienteCiudadId), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n140VSvtaClienteCiudadId ? "" : StringUtil.LTrimStr( A140VSvtaClienteCiudadId, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaClienteCiudad") == 0 )
 						{
@@ -692,7 +692,7 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaNotaVenta") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n150VSvtaNotaVenta ? "" : StringUtil.LTrimStr( (decimal)(A150VSvtaNotaVenta), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n150VSvtaNotaVenta ? "" : StringUtil.LTrimStr( A150VSvtaNotaVenta, 18, 0));
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaReservaTipoDocumento") == 0 )
 						{
@@ -700,10 +700,10 @@ namespace GeneXus.Programs
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "VSvtaReservaNumeroDocumento") == 0 )
 						{
-							AV15TextFileLine = AV15TextFileLine + ";" + ( n153VSvtaReservaNumeroDocumento ? "" : StringUtil.LTrimStr( (decimal)(A153VSvtaReservaNumeroDocumento), 18, 0));
+							AV15TextFileLine = AV15TextFileLine + ";" + ( n153VSvtaReservaNumeroDocumento ? "" : StringUtil.LTrimStr( A153VSvtaReservaNumeroDocumento, 18, 0));
 						}
 					}
-					AV371GXV2 = (int)(AV371GXV2+1);
+					AV371GXV2 = AV371GXV2+1;
 				}
 				if ( StringUtil.Len( AV15TextFileLine) > 0 )
 				{

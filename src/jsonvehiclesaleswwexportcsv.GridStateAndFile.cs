@@ -93,11 +93,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "VSvtaReversaFechaDocumento", "", "Reversa Fecha Documento", true, "");
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "VSvtaCargaFecha", "", "Carga Fecha", true, "");
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector, "VSvtaCargaHora", "", "Carga Hora", true, "");
-         // The value is passed through GXt_char2 because the procedure returns it through an out
-         // parameter.
-         GXt_char2 = AV21UserCustomValue ;
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "JsonVehicleSalesWWColumnsSelector", out  GXt_char2) ;
-         AV21UserCustomValue = GXt_char2 ;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute( "JsonVehicleSalesWWColumnsSelector", out  AV21UserCustomValue) ;
          // A saved layout is applied only when it is non-blank after trimming. It is parsed into
          // the auxiliary selector and then merged into the default list, so columns that were
          // never saved keep their defaults.

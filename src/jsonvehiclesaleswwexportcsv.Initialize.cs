@@ -452,7 +452,6 @@ namespace GeneXus.Programs
 			AV28HttpResponse = new GxHttpResponse( context);
 			AV13ErrorMessage = "";
 			AV21UserCustomValue = "";
-			GXt_char2 = "";
 			// A second columns selector, kept apart from AV16ColumnsSelector, starts as a fresh
 			// object bound to the same context.
 			AV17ColumnsSelectorAux = new SdtWWPColumnsSelector(context);

@@ -912,7 +912,6 @@ namespace GeneXus.Programs
 		private string A2CCSGrupoID ;
 		private string A8VSRecordId ;
 		private string A1161VSvtaCargaHora ;
-		private string GXt_char2 ;
 		/// <summary>
 		/// Date filters come in value and _To pairs: six dates (delivery, document, customer birth,
 		/// process send, reversal document, load) times two bounds times three slots gives these 36
@@ -1031,7 +1030,6 @@ namespace GeneXus.Programs
 		private bool entryPointCalled ;
 		private bool toggleJsOutput ;
 		private bool AV8IsAuthorized ;
-		private bool GXt_boolean1 ;
 		private bool returnInSub ;
 		/// <summary>
 		/// Only slots 2 and 3 have an enabled flag; slot 1 has none, in either the original or the

@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 
       protected void S151( )
       {
-         /* 'COLUMNSSELECTORXML' Routine */
+         /* 'DEFAULTCOLUMNSSELECTOR' Routine */
          returnInSub = false;
          // Each call starts from a fresh selector, and all columns are added as visible. The order
          // of the add calls sets the default column order.
@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
             }
             AV372GXV3 = AV372GXV3+1;
          }
-         /* Execute user subroutine: 'LOADCOLUMNSSELECTOR' */
+         /* Execute user subroutine: 'LOADDYNAMICFILTERS' */
          S131 ();
          if (returnInSub) return;
       }
